@@ -1,0 +1,13 @@
+/// <summary>
+/// Any crafting panel must also implement CanCraft, OnCraft and OnRightClick.
+/// </summary>
+public interface CraftGUIInterface: CraftInterface
+{
+	ButtonTipsStr GetButtonTips();
+
+	GamepadNavigationController GetGamepadController();
+
+	System.Collections.Generic.List<CraftItemGUI> GetItemsList();
+
+	WorldGameObject GetCrafteryWGO();
+}
