@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 /// <summary>
 /// Any crafting panel must also implement CanCraft, OnCraft and OnRightClick.
 /// </summary>
@@ -7,7 +9,7 @@ public interface CraftGUIInterface: CraftInterface
 
 	GamepadNavigationController GetGamepadController();
 
-	System.Collections.Generic.List<CraftItemGUI> GetItemsList();
+	List<CraftItemGUI> GetItemsList();
 
 	WorldGameObject GetCrafteryWGO();
 }
